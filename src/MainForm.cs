@@ -1125,7 +1125,6 @@ namespace NurseCommoCenter
 			this.tabLPage.Size = new System.Drawing.Size(1008, 266);
 			this.tabLPage.TabIndex = 12;
 			this.tabLPage.Text = "Page";
-			this.AutoScaleBaseSize = new System.Drawing.Size(8, 19);
 			this.BackColor = System.Drawing.Color.Silver;
 			this.ClientSize = new System.Drawing.Size(1016, 734);
 			this.ControlBox = false;
@@ -1388,7 +1387,7 @@ namespace NurseCommoCenter
 
 		private void BtnAClick(object sender, System.EventArgs e)
 		{
-
+			lblNbr.Text = lblNbr.Text + "*";
 		}
 
 		private void Btn0Click(object sender, System.EventArgs e)
@@ -1398,7 +1397,7 @@ namespace NurseCommoCenter
 
 		private void BtnPClick(object sender, System.EventArgs e)
 		{
-
+			lblNbr.Text = lblNbr.Text + "#";
 		}
 
 		private void BtnTelephoneClick(object sender, System.EventArgs e)
