@@ -8,7 +8,7 @@ namespace NurseCommoCenter
 	{
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.TabPage tabLPage;
-		private System.Windows.Forms.Button btnWheeel;
+		private System.Windows.Forms.Button btnWheel;
 		private System.Windows.Forms.Panel pnlEmergency;
 		private System.Windows.Forms.Panel pnlBMCall;
 		private System.Windows.Forms.TabPage tabPCall;
@@ -294,7 +294,7 @@ namespace NurseCommoCenter
 			this.tabPCall = new System.Windows.Forms.TabPage();
 			this.pnlBMCall = new System.Windows.Forms.Panel();
 			this.pnlEmergency = new System.Windows.Forms.Panel();
-			this.btnWheeel = new System.Windows.Forms.Button();
+			this.btnWheel = new System.Windows.Forms.Button();
 			this.tabLPage = new System.Windows.Forms.TabPage();
 			this.pnlBMMSFM.SuspendLayout();
 			this.pnlTMCodeBlue.SuspendLayout();
@@ -818,7 +818,7 @@ namespace NurseCommoCenter
 			this.gbxWrkCalls.TabIndex = 1;
 			this.gbxWrkCalls.TabStop = false;
 			this.gbxWrkCalls.Text = "Working Calls";
-			this.gbxWheel.Controls.Add(this.btnWheeel);
+			this.gbxWheel.Controls.Add(this.btnWheel);
 			this.gbxWheel.Location = new System.Drawing.Point(344, 112);
 			this.gbxWheel.Name = "gbxWheel";
 			this.gbxWheel.Size = new System.Drawing.Size(144, 120);
@@ -1114,12 +1114,12 @@ namespace NurseCommoCenter
 			this.pnlEmergency.Name = "pnlEmergency";
 			this.pnlEmergency.Size = new System.Drawing.Size(312, 32);
 			this.pnlEmergency.TabIndex = 6;
-			this.btnWheeel.Location = new System.Drawing.Point(24, 32);
-			this.btnWheeel.Name = "btnWheeel";
-			this.btnWheeel.Size = new System.Drawing.Size(96, 80);
-			this.btnWheeel.TabIndex = 0;
-			this.btnWheeel.Text = "Press";
-			this.btnWheeel.Click += new System.EventHandler(this.BtnWheeelClick);
+			this.btnWheel.Location = new System.Drawing.Point(24, 32);
+			this.btnWheel.Name = "btnWheel";
+			this.btnWheel.Size = new System.Drawing.Size(96, 80);
+			this.btnWheel.TabIndex = 0;
+			this.btnWheel.Text = "Press";
+			this.btnWheel.Click += new System.EventHandler(this.BtnWheelClick);
 			this.tabLPage.Location = new System.Drawing.Point(4, 34);
 			this.tabLPage.Name = "tabLPage";
 			this.tabLPage.Size = new System.Drawing.Size(1008, 266);
@@ -1282,7 +1282,7 @@ namespace NurseCommoCenter
 			}
 		}
 
-		private void BtnWheeelClick(object sender, System.EventArgs e)
+		private void BtnWheelClick(object sender, System.EventArgs e)
 		{
 			switch (MsgStatus)
 			{

@@ -212,7 +212,7 @@ namespace NurseCommoCenter.Tests
 		{
 			foreach (string message in new string[] { "Message 1", "Message 2", "Message 3", "Message 4", "" })
 			{
-				Click("btnWheeel");
+				Click("btnWheel");
 				Assert.Equal(message, Find("lblMsg").Text);
 			}
 		}
