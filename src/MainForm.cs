@@ -1213,7 +1213,6 @@ namespace NurseCommoCenter
 
 		private void Timer1Tick(object sender, System.EventArgs e)
 		{
-			System.DateTime dt = System.DateTime.Now;
 			lblBMClk.Text = clkem.rtntimestring();
 			lblTMClk.Text = lblBMClk.Text;
 			SetCodeBlue();
