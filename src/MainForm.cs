@@ -60,7 +60,7 @@ namespace NurseCommoCenter
 		private System.Windows.Forms.TabPage tabLMonitor;
 		private System.Windows.Forms.MenuItem miPPatient;
 		private System.Windows.Forms.GroupBox gbxAWStaff;
-		private int CodeStatus;
+		private EnumTriState CodeStatus;
 		private int EmergencyStatus;
 		private int MsgStatus;
 		private int ModeStatus;
@@ -1194,7 +1194,7 @@ namespace NurseCommoCenter
 			pnlBMCodeBlue.BackColor = System.Drawing.Color.Red;
 			lblTMCodeBlue.ForeColor = System.Drawing.Color.Blue;
 			lblBMCodeBlue.ForeColor = System.Drawing.Color.Blue;
-			CodeStatus = 9;  // tseXCare
+			CodeStatus = EnumTriState.tseXCare;
 			EmergencyStatus = 0;
 			HookStatus = 0;
 			MsgStatus = 0;
@@ -1228,15 +1228,15 @@ namespace NurseCommoCenter
 		{
 			switch (CodeStatus)
 			{
-				case 1:
+				case EnumTriState.tseHigh:
 					pnlTMCodeBlue.Visible = true;
 					pnlBMCodeBlue.Visible = true;
-					CodeStatus = 0;
+					CodeStatus = EnumTriState.tseLow;
 					return;
-				case 0:
+				case EnumTriState.tseLow:
 					pnlTMCodeBlue.Visible = false;
 					pnlBMCodeBlue.Visible = false;
-					CodeStatus = 1;
+					CodeStatus = EnumTriState.tseHigh;
 					return;
 				default:
 					pnlTMCodeBlue.Visible = false;
@@ -1249,13 +1249,13 @@ namespace NurseCommoCenter
 		{
 			switch (CodeStatus)
 			{
-				case 0:
-				case 1:
-					CodeStatus = 9;
+				case EnumTriState.tseLow:
+				case EnumTriState.tseHigh:
+					CodeStatus = EnumTriState.tseXCare;
 					btnCodeBlue.Text = "Code";
 					break;
 				default:
-					CodeStatus = 1;
+					CodeStatus = EnumTriState.tseHigh;
 					btnCodeBlue.Text = "Press to clear Code";
 					break;
 			}
