@@ -62,7 +62,7 @@ namespace NurseCommoCenter
 		private System.Windows.Forms.GroupBox gbxAWStaff;
 		private EnumTriState CodeStatus;
 		private int EmergencyStatus;
-		private int MsgStatus;
+		private EnumNCCMsg MsgStatus;
 		private int ModeStatus;
 		private int HookStatus;
 		private System.Windows.Forms.Label lblBMUnitId;
@@ -1197,7 +1197,7 @@ namespace NurseCommoCenter
 			CodeStatus = EnumTriState.tseXCare;
 			EmergencyStatus = 0;
 			HookStatus = 0;
-			MsgStatus = 0;
+			MsgStatus = EnumNCCMsg.emsNull;
 			ModeStatus = 1;
 			pnlEmergency.Enabled = false;
 			pnlEmergency.Visible = false;
@@ -1285,24 +1285,24 @@ namespace NurseCommoCenter
 		{
 			switch (MsgStatus)
 			{
-				case 0:
-					MsgStatus = 1;
+				case EnumNCCMsg.emsNull:
+					MsgStatus = EnumNCCMsg.emsMsg1;
 					lblMsg.Text = "Message 1";
 					break;
-				case 1:
-					MsgStatus = 2;
+				case EnumNCCMsg.emsMsg1:
+					MsgStatus = EnumNCCMsg.emsMsg2;
 					lblMsg.Text = "Message 2";
 					break;
-				case 2:
-					MsgStatus = 3;
+				case EnumNCCMsg.emsMsg2:
+					MsgStatus = EnumNCCMsg.emsMsg3;
 					lblMsg.Text = "Message 3";
 					break;
-				case 3:
-					MsgStatus = 4;
+				case EnumNCCMsg.emsMsg3:
+					MsgStatus = EnumNCCMsg.emsMsg4;
 					lblMsg.Text = "Message 4";
 					break;
-				case 4:
-					MsgStatus = 0;
+				case EnumNCCMsg.emsMsg4:
+					MsgStatus = EnumNCCMsg.emsNull;
 					lblMsg.Text = "";
 					break;
 				default:
