@@ -143,7 +143,7 @@ namespace NurseCommoCenter
 		private System.Windows.Forms.TabPage tabAReport;
 		private System.Windows.Forms.Label lblBMOpnCall;
 		private System.Windows.Forms.ListBox lbxCallList;
-		private System.Windows.Forms.TabPage tabARemiderLst;
+		private System.Windows.Forms.TabPage tabAReminderLst;
 		private System.Windows.Forms.Label lblMsg;
 		private System.Windows.Forms.TabPage tabPAssignments;
 		private System.Windows.Forms.Panel pnlBMMSFM;
@@ -166,7 +166,7 @@ namespace NurseCommoCenter
 			this.pnlBMMSFM = new System.Windows.Forms.Panel();
 			this.tabPAssignments = new System.Windows.Forms.TabPage();
 			this.lblMsg = new System.Windows.Forms.Label();
-			this.tabARemiderLst = new System.Windows.Forms.TabPage();
+			this.tabAReminderLst = new System.Windows.Forms.TabPage();
 			this.lbxCallList = new System.Windows.Forms.ListBox();
 			this.lblBMOpnCall = new System.Windows.Forms.Label();
 			this.tabAReport = new System.Windows.Forms.TabPage();
@@ -344,11 +344,11 @@ namespace NurseCommoCenter
 			this.lblMsg.Size = new System.Drawing.Size(148, 36);
 			this.lblMsg.TabIndex = 0;
 			this.lblMsg.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.tabARemiderLst.Location = new System.Drawing.Point(4, 34);
-			this.tabARemiderLst.Name = "tabARemiderLst";
-			this.tabARemiderLst.Size = new System.Drawing.Size(1008, 266);
-			this.tabARemiderLst.TabIndex = 20;
-			this.tabARemiderLst.Text = "Remider List";
+			this.tabAReminderLst.Location = new System.Drawing.Point(4, 34);
+			this.tabAReminderLst.Name = "tabAReminderLst";
+			this.tabAReminderLst.Size = new System.Drawing.Size(1008, 266);
+			this.tabAReminderLst.TabIndex = 20;
+			this.tabAReminderLst.Text = "Remider List";
 			this.lbxCallList.ItemHeight = 25;
 			this.lbxCallList.Items.AddRange(new object[] {
 																												 "Select One",
@@ -528,7 +528,7 @@ namespace NurseCommoCenter
 			this.pcCommo.Controls.Add(this.tabAMaster);
 			this.pcCommo.Controls.Add(this.tabASystem);
 			this.pcCommo.Controls.Add(this.tabAReset);
-			this.pcCommo.Controls.Add(this.tabARemiderLst);
+			this.pcCommo.Controls.Add(this.tabAReminderLst);
 			this.pcCommo.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.pcCommo.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.pcCommo.Location = new System.Drawing.Point(0, 390);
